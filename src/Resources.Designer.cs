@@ -12,7 +12,7 @@ namespace HttpPostGet.Properties {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal class Resources {
             private static global::System.Resources.ResourceManager gw;
-            private static global::System.Globalization.CultureInfo gx;
+            private static global::System.Globalization.CultureInfo resourceCulture;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal Resources() {
         }
@@ -38,11 +38,11 @@ namespace HttpPostGet.Properties {
         internal static global::System.Globalization.CultureInfo Culture {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return gx;
+                return resourceCulture;
             }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                gx = value;
+                resourceCulture = value;
             }
         }
         
@@ -52,7 +52,7 @@ namespace HttpPostGet.Properties {
         internal static System.Drawing.Bitmap Edit {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                object obj = ResourceManager.GetObject("edit", gx);
+                object obj = ResourceManager.GetObject("edit", resourceCulture);
                 return ((Bitmap)(obj));
             }
         }
@@ -62,7 +62,7 @@ namespace HttpPostGet.Properties {
         internal static System.Drawing.Icon HtmlPostGet {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                object obj = ResourceManager.GetObject("HtmlPostGet", gx);
+                object obj = ResourceManager.GetObject("HtmlPostGet", resourceCulture);
                 return ((System.Drawing.Icon)(obj));
             }
         }
